@@ -46,7 +46,7 @@ namespace netKarNET
 
         private void InitializeComponent()
         {
-            ResourceManager replay = new ResourceManager(typeof(CFormSaveReplay));
+            ResourceManager resources = new ResourceManager(typeof(CFormSaveReplay));
             this.label3 = new Label();
             this.pictureBox1 = new PictureBox();
             this.groupBox2 = new GroupBox();
@@ -75,7 +75,7 @@ namespace netKarNET
             this.label3.TabIndex = 9;
             this.label3.Text = "save replay";
             this.pictureBox1.BackColor = Color.White;
-            this.pictureBox1.Image = (Image) replay.GetObject("pictureBox1.Image");
+            this.pictureBox1.Image = (Image) resources.GetObject("pictureBox1.Image");
             this.pictureBox1.Location = new Point(-160, 0);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new Size(750, 80);
