@@ -4,7 +4,6 @@ namespace netKarNET
     using System.ComponentModel;
     using System.Drawing;
     using System.Resources;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
     public partial class CFormSaveReplay : Form
@@ -33,7 +32,7 @@ namespace netKarNET
             this.InitializeComponent();
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             // InitializeComponent never assigns components, so it stays null and this check keeps
             // Dispose from throwing.
